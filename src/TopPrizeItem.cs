@@ -34,11 +34,6 @@ namespace BanCa.client
                 sttImage.gameObject.SetActive(true);
                 sttImage.sprite = top3Image[2];
             }
-            else if (stt == 4)
-            {
-                sttText.text = "4";
-                sttImage.gameObject.SetActive(false);
-            }
             else
             {
                 sttText.text = stt.ToString();
